@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 
 namespace UsingDemo {
     class Program {
         static void Main(string[] args) {
+            Using(new StringReader("Read inside Using"), reader => Console.WriteLine(reader.ReadLine()));
         }
 
         /// <summary>
