@@ -24,13 +24,13 @@ namespace LambdaExpressionsDemo
             // to customize how those methods perform. 
             // We'll use the List's Sort() method in the demo below.
 
-            List<string> oump = new List<string>();
-            oump.Add("asdf1");
-            oump.Add("asdf2");
-            oump.Add("asdf3");
+            List<string> strings = new List<string>();
+            strings.Add("asdf1");
+            strings.Add("asdf2");
+            strings.Add("asdf3");
             // With the descending comparer, the list becomes asdf3, asdf2, asdf1.
-            oump.Sort(new StringComparer());
-            foreach (string s in oump) Console.WriteLine(s);
+            strings.Sort(new StringComparer());
+            foreach (string s in strings) Console.WriteLine(s);
         }
         static int Reverse(string s1, string s2)
         {
